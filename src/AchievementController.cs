@@ -1,0 +1,8 @@
+using UnityEngine;
+
+
+/// <summary>
+/// Empty class with no state or behavior.
+/// </summary>
+public class AchievementController {
+}

@@ -1,0 +1,34 @@
+using UnityEngine;
+
+public class ButtonSounds : MonoBehaviour {
+	[SerializeField]private AudioClip m_sndButtonDownSound;
+	[SerializeField]private AudioClip m_sndButtonUpSound;
+	[SerializeField]private AudioClip m_sndOverButtonSound;
+
+	
+	// Use this for initialization
+	void Awake () {
+	}
+	void OnMouseDown ()
+	{   
+		// The setting is checked on every event, so toggling it takes effect immediately.
+		if (GameState.Settings.m_bClickFXEnabled)
+			AudioSource.PlayClipAtPoint(m_sndButtonDownSound, this.transform.position);
+	}
+	
+	void OnMouseUp ()
+	{
+		if (GameState.Settings.m_bClickFXEnabled)
+			AudioSource.PlayClipAtPoint(m_sndButtonUpSound, this.transform.position);
+	}
+	
+	/// <summary>
+	/// Unity calls this every frame while the pointer stays over the collider, so a new clip starts
+	/// each frame.
+	/// </summary>
+	void OnMouseOver ()
+	{
+		if (GameState.Settings.m_bClickFXEnabled)
+			AudioSource.PlayClipAtPoint(m_sndOverButtonSound, this.transform.position);
+	}
+}

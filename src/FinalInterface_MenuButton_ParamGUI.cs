@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public class FinalInterface_MenuButton_ParamGUI : MonoBehaviour
+{
+	public void OnMouseDown_GUI()
+	{
+	}
+
+	public void OnMouseUp_GUI()
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class Ingame_PauseButton_ParamGUI : MonoBehaviour
+{
+	public void OnMouseUp_GUI()
+	{
+	}
+}

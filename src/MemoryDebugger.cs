@@ -1,0 +1,28 @@
+using UnityEngine;
+
+/// <summary>
+/// Memory debugger.
+/// This class is currently not used.
+/// </summary>
+public class MemoryDebugger : MonoBehaviour {
+
+    private bool m_bPrintingObjects = false;
+
+    private void Start()
+    {
+    }
+
+	// Update is called once per frame
+	void Update () {
+
+        // Runs every 2500th frame, which is about every 42 seconds at 60 fps.
+        if (Time.frameCount % 2500 == 0)
+        {
+            PrintLoadedObject();
+        }
+	}
+
+    private void PrintLoadedObject()
+    {
+    }
+}

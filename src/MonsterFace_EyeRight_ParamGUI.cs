@@ -1,0 +1,16 @@
+using UnityEngine;
+
+public class MonsterFace_EyeRight_ParamGUI : MonoBehaviour
+{
+	public void OnMouseDown_GUI()
+	{
+	}
+		
+	public void OnMouseUp_GUI()
+	{
+	}
+		
+	public void OnMouseExit_GUI()
+	{
+	}
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class StartAndStopTween : MonoBehaviour
+{
+	public GameObject target;
+	
+	private void OnGUI()
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class Tutorial_SkipButton_ParamGUI : MonoBehaviour
+{
+	public void OnMouseDown_GUI()
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class WikiEnemyButton_15_ParamGUI : MonoBehaviour
+{
+	public void OnMouseDown_GUI()
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class WikiEnemyButton_19_ParamGUI : MonoBehaviour
+{
+	public void OnMouseDown_GUI()
+	{
+	}
+}

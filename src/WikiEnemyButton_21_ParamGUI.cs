@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class WikiEnemyButton_21_ParamGUI : MonoBehaviour
+{
+	public void OnMouseDown_GUI()
+	{
+	}
+}
