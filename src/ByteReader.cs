@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class ByteReader
+public partial class ByteReader
 {
 	/// <summary>
 	/// Clear holds no copy of its own; it keeps whatever array it was given, or the bytes of the

@@ -25,10 +25,10 @@ public class LocalizedAsset : MonoBehaviour {
 
     public void LocalizeAsset()
     {
-        LocalizeAsset(localizeTarget);
+        LocalizeAsset(ref localizeTarget);
     }
 
-    public static void LocalizeAsset(Object target)
+    public static void LocalizeAsset(ref Object target)
     {
         if (target != null)
         {

@@ -24,5 +24,16 @@ public class MemoryDebugger : MonoBehaviour {
 
     private void PrintLoadedObject()
     {
+        // A print still running is not started again.
+        if (m_bPrintingObjects)
+            return;
+        m_bPrintingObjects = true;
+
+        Object[] aoObjects = Resources.FindObjectsOfTypeAll(typeof(Object));
+        Debug.Log("Loaded objects: " + aoObjects.Length);
+        foreach (Object oObject in aoObjects)
+            Debug.Log(oObject.name + " (" + oObject.GetType().Name + ")");
+
+        m_bPrintingObjects = false;
     }
 }

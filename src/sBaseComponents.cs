@@ -277,10 +277,7 @@ public class sBaseComponents : MonoBehaviour
 
     #region PUBLIC
 
-    /// <summary>
-    /// Write-only; these setters have no getter to read the value back.
-    /// </summary>
-    public Texture BaseTexture { set {} }
+    public Texture BaseTexture { get { return mo_BaseTexture; } set { mo_BaseTexture = value; } }
 
     public Material material
     {

@@ -1,11 +1,11 @@
 using UnityEngine;
 
 /// <summary>
-/// Image component with no members of its own; everything comes from sBaseComponents.
+/// Image component; its texture is sBaseComponents' base texture.
 /// </summary>
 [System.Serializable]
 [ExecuteInEditMode]
-public class sGUIImage : sBaseComponents 
+public partial class sGUIImage : sBaseComponents 
 {
   
 }

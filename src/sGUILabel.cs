@@ -3,7 +3,7 @@ using System;
 
 [System.Serializable]
 [ExecuteInEditMode]
-public class sGUILabel : sBaseComponents
+public partial class sGUILabel : sBaseComponents
 {
     const string m_ksSubStr0 = "[1]";
     const string m_ksSubStr1 = "[2]";
@@ -150,10 +150,12 @@ public class sGUILabel : sBaseComponents
         {
         }
     }
-    public string text
+    public string Text
     {
+        get { return mText; }
         set
         {
+            mText = value;
         }
     }
     public bool supportEncoding
@@ -265,6 +267,7 @@ public class sGUILabel : sBaseComponents
     }
     public void SetFontSize(float fFontSize)
     {
+        m_fFontSize = fFontSize;
     }
     public void SetLineWidth(int iLineWidth)
     {

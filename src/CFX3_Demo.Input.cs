@@ -1,0 +1,30 @@
+using UnityEngine;
+
+public partial class CFX3_Demo
+{
+	/// <summary>
+	/// The arrow keys step to the previous and next example, Delete clears them, as the buttons do.
+	/// </summary>
+	void HandleHotkeys()
+	{
+		if (Input.GetKeyDown(KeyCode.LeftArrow))
+			prevParticle();
+		else if (Input.GetKeyDown(KeyCode.RightArrow))
+			nextParticle();
+		else if (Input.GetKeyDown(KeyCode.Delete))
+			destroyParticles();
+	}
+
+	/// <summary>
+	/// A left click on the ground spawns the current example where it was clicked.
+	/// </summary>
+	void HandleMouses()
+	{
+		RaycastHit hit;
+		if (Input.GetMouseButtonDown(0) && groundCollider.Raycast(Camera.main.ScreenPointToRay(Input.mousePosition), out hit, 9999f))
+		{
+			transform.position = hit.point;
+			StartCoroutine(SampleParticleSystem());
+		}
+	}
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Bitmap font data held by a sGUIFont.
+/// </summary>
+[System.Serializable]
+public class sBMFont
+{
+}
