@@ -39,10 +39,9 @@ namespace UnityEngine
 				foreach (Transform t in go.transform.m_aoChildren.ToArray())
 					DestroyImmediate(t.gameObject);
 				go.SetActive(false);
+				go.transform.parent = null;
 				foreach (Component c in go.m_aoComponents.ToArray())
 					c.Remove();
-				if (go.transform.parent != null)
-					go.transform.parent.m_aoChildren.Remove(go.transform);
 			}
 			else if (obj is Component)
 			{
