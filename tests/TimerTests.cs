@@ -46,4 +46,20 @@ public class TimerTests : SceneTest
 		Assert.Single(oAnim.m_asEvents);
 		Assert.InRange(At(oAnim.m_asEvents[0]), 1.5f, 1.6f);
 	}
+
+	[Fact]
+	public void WaitABitCallsTheNamedPrivateMethodAfterItsWait()
+	{
+		AdviceManager oAdvice = Scene.BuildAdvice();
+		Frames(1);
+		oAdvice.ShowAdviceTower(WikiSystem.GetTowerFromID(0), () => { });
+		Frames(2);
+		TPSprite oButton = Scene.Get<TPSprite[]>(oAdvice, "m_oTowerUpgradeButtons")[0];
+		oAdvice.SendMessage("PlayTowerButtonAnimation", 0);
+		Assert.Equal("Tow_Down", oButton.spriteName);
+		Frames(2, 0.04f);
+		Assert.Equal("Tow_Down", oButton.spriteName);
+		Frames(1, 0.04f);
+		Assert.Equal("Tow_idle", oButton.spriteName);
+	}
 }
