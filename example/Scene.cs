@@ -39,7 +39,6 @@ public static class Scene
 	static GameObject WithClips(string sName, GameObject oParent, params string[] asClips)
 	{
 		GameObject go = Make<BoxCollider>(sName, oParent).gameObject;
-		go.collider.enabled = false;
 		Animation oAnim = go.AddComponent<Animation>();
 		foreach (string sClip in asClips)
 			oAnim.AddClip(new AnimationClip { name = sClip, length = ClipLength }, sClip);
@@ -64,7 +63,6 @@ public static class Scene
 		for (int i = 0; i < aoContents.Length; i++)
 		{
 			aoContents[i] = Make<BoxCollider>(((AdviceManager.AdviceType)i).ToString(), oBase).gameObject;
-			aoContents[i].collider.enabled = false;
 		}
 		foreach (FieldInfo f in typeof(AdviceManager).GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
 		{
@@ -102,6 +100,8 @@ public static class Scene
 			aoInfos[i].m_oCustomImage = oImage;
 		}
 		Set(oAdvice, "m_aoAdvicesInfo", aoInfos);
+		foreach (Collider oCollider in oBase.GetComponentsInChildren<Collider>())
+			oCollider.enabled = false;
 		Get<GameObject>(oAdvice, "m_oPlusButton").SetActive(false);
 		Get<GameObject>(oAdvice, "m_oMinusButton").SetActive(false);
 		foreach (AdviceManager.AdviceInfo oInfo in aoInfos)

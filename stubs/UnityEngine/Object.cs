@@ -14,9 +14,10 @@ namespace UnityEngine
 	{
 		internal static readonly List<Object> s_aoLoaded = new List<Object>();
 		internal bool m_bDestroyed;
-		public string name { get; set; }
+		string m_sName = "";
+		public virtual string name { get { return m_sName; } set { m_sName = value; } }
 
-		public Object() { name = ""; s_aoLoaded.Add(this); }
+		public Object() { s_aoLoaded.Add(this); }
 
 		static bool IsNull(Object o) { return ReferenceEquals(o, null) || o.m_bDestroyed; }
 		public static bool operator ==(Object a, Object b) { return IsNull(a) ? IsNull(b) : !IsNull(b) && ReferenceEquals(a, b); }
@@ -198,7 +199,7 @@ namespace UnityEngine
 	{
 		public GameObject gameObject { get; private set; }
 		public Transform transform { get { return gameObject.transform; } }
-		public new string name { get { return gameObject.name; } set { gameObject.name = value; } }
+		public override string name { get { return gameObject.name; } set { gameObject.name = value; } }
 		internal override bool InScene() { return gameObject.InScene(); }
 
 		internal void Attach(GameObject go) { gameObject = go; go.m_aoComponents.Add(this); }
