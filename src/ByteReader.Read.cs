@@ -3,17 +3,12 @@ using System.Text;
 
 public partial class ByteReader
 {
-	public bool canRead
-	{
-		get { return mBuffer != null && mOffset < mBuffer.Length; }
-	}
-
 	/// <summary>
 	/// The next line as UTF-8 text, without its line end, or null at the end.
 	/// </summary>
 	public string ReadLine()
 	{
-		if (!canRead)
+		if (mBuffer == null || mOffset >= mBuffer.Length)
 			return null;
 		int iStart = mOffset;
 		while (mOffset < mBuffer.Length && mBuffer[mOffset] != '\n')

@@ -90,7 +90,7 @@ namespace UnityEngine
 		static void Call(string message)
 		{
 			foreach (Behaviour b in LiveBehaviours())
-				if (b.InScene() && b.enabled)
+				if (b.InScene() && b.enabled && !b.m_bDestroyed)
 					Send(b, message);
 		}
 
