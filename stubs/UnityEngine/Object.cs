@@ -273,7 +273,7 @@ namespace UnityEngine
 
 	public sealed class Coroutine
 	{
-		internal readonly Stack<IEnumerator> m_aoStack = new Stack<IEnumerator>();
+		internal IEnumerator m_oRoutine;
 		internal object m_oWait;
 		internal float m_fResumeTime;
 		internal int m_iYieldFrame;
@@ -287,7 +287,7 @@ namespace UnityEngine
 		public Coroutine StartCoroutine(IEnumerator routine)
 		{
 			Coroutine co = new Coroutine();
-			co.m_aoStack.Push(routine);
+			co.m_oRoutine = routine;
 			m_aoCoroutines.Add(co);
 			Step(co);
 			return co;
@@ -314,23 +314,10 @@ namespace UnityEngine
 				return;
 			if (co.m_oWait is WaitForSeconds && Time.time < co.m_fResumeTime)
 				return;
-			if (co.m_oWait is Coroutine && !((Coroutine)co.m_oWait).m_bDone)
-				return;
-			while (co.m_aoStack.Count > 0)
+			if (co.m_oRoutine.MoveNext())
 			{
-				IEnumerator it = co.m_aoStack.Peek();
-				if (!it.MoveNext())
-				{
-					co.m_aoStack.Pop();
-					continue;
-				}
-				co.m_oWait = it.Current;
+				co.m_oWait = co.m_oRoutine.Current;
 				co.m_iYieldFrame = Time.frameCount;
-				if (co.m_oWait is IEnumerator)
-				{
-					co.m_aoStack.Push((IEnumerator)co.m_oWait);
-					continue;
-				}
 				if (co.m_oWait is WaitForSeconds)
 					co.m_fResumeTime = Time.time + ((WaitForSeconds)co.m_oWait).m_fSeconds;
 				return;
