@@ -47,8 +47,8 @@ namespace UnityEngine
 			else if (obj is Component)
 			{
 				Behaviour b = obj as Behaviour;
-				if (b != null && b.isActiveAndEnabled)
-					EngineLoop.Send(b, "OnDisable");
+				if (b != null)
+					b.Sleep(true);
 				((Component)obj).Remove();
 			}
 			obj.m_bDestroyed = true;
@@ -125,14 +125,8 @@ namespace UnityEngine
 					continue;
 				if (bActive && activeInHierarchy)
 					b.Wake();
-				else if (!bActive && b.m_bEnabledSent)
-				{
-					b.m_bEnabledSent = false;
-					EngineLoop.Send(b, "OnDisable");
-					MonoBehaviour mb = b as MonoBehaviour;
-					if (mb != null)
-						mb.StopAllCoroutines();
-				}
+				else if (!bActive)
+					b.Sleep(true);
 			}
 			foreach (Transform t in transform.m_aoChildren.ToArray())
 				t.gameObject.Activate(bActive);
@@ -236,11 +230,8 @@ namespace UnityEngine
 				m_bEnabled = value;
 				if (value && gameObject.activeInHierarchy)
 					Wake();
-				else if (!value && m_bEnabledSent)
-				{
-					m_bEnabledSent = false;
-					EngineLoop.Send(this, "OnDisable");
-				}
+				else if (!value)
+					Sleep(false);
 			}
 		}
 
@@ -254,6 +245,19 @@ namespace UnityEngine
 			MonoBehaviour mb = b as MonoBehaviour;
 			if (mb != null)
 				mb.m_aoCoroutines = new List<Coroutine>();
+		}
+
+		/// <summary>Sends OnDisable if OnEnable was sent; deactivation and destruction also stop the coroutines.</summary>
+		internal void Sleep(bool bStopCoroutines)
+		{
+			if (m_bEnabledSent)
+			{
+				m_bEnabledSent = false;
+				EngineLoop.Send(this, "OnDisable");
+			}
+			MonoBehaviour mb = this as MonoBehaviour;
+			if (bStopCoroutines && mb != null)
+				mb.StopAllCoroutines();
 		}
 
 		internal void Wake()
