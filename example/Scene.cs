@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Reflection;
 using UnityEngine;
 
@@ -36,24 +37,29 @@ public static class Scene
 		return go.AddComponent<T>();
 	}
 
-	static GameObject WithClips(string sName, GameObject oParent, params string[] asClips)
+	static GameObject WithClips(GameObject go, params string[] asClips)
 	{
-		GameObject go = Make<BoxCollider>(sName, oParent).gameObject;
 		Animation oAnim = go.AddComponent<Animation>();
 		foreach (string sClip in asClips)
 			oAnim.AddClip(new AnimationClip { name = sClip, length = ClipLength }, sClip);
 		return go;
 	}
 
+	static GameObject WithClips(string sName, GameObject oParent, params string[] asClips)
+	{
+		return WithClips(Make<BoxCollider>(sName, oParent).gameObject, asClips);
+	}
+
 	/// <summary>
-	/// The advice pop-up: a background with its in and out clips for each kind of advice and a content
-	/// object for each advice type, all inactive, with disabled colliders; the wiki card and store
-	/// objects named after their fields inside their content, the others on the base.
+	/// The advice pop-up: the in and out clips that it plays, a background for each kind of advice with
+	/// the out clips that choose among them and a content object for each advice type, all inactive,
+	/// with disabled colliders; the wiki card and store objects named after their fields inside their
+	/// content, the others on the base.
 	/// </summary>
 	public static AdviceManager BuildAdvice()
 	{
-		GameObject oRoot = new GameObject("AdviceManager");
-		oRoot.AddComponent<Animation>();
+		GameObject oRoot = WithClips(new GameObject("AdviceManager"), "GUI_AD_PopUp_In", "GUI_AD_PopUp_In_Wiki", "GUI_AD_PopUp_In_Wiki_PowerUp",
+			"GUI_AD_PopUp_Out", "GUI_AD_PopUp_Out_Wiki", "GUI_AD_PopUp_Out_Wiki_PowerUp");
 		AdviceManager oAdvice = oRoot.AddComponent<AdviceManager>();
 		GameObject oBase = new GameObject("AdviceBase");
 		Set(oAdvice, "m_oAdviceBase", oBase);
@@ -99,6 +105,10 @@ public static class Scene
 			aoInfos[i].m_oMessageLabel = oMessage;
 			aoInfos[i].m_oCustomImage = oImage;
 		}
+		// The tower card and the tower store both show the price and its title.
+		foreach (AdviceManager.AdviceType eType in new[] { AdviceManager.AdviceType.TOWER_WIKI, AdviceManager.AdviceType.TOWER_STORE })
+			aoInfos[(int)eType].m_aoAdviceObjects = aoInfos[(int)eType].m_aoAdviceObjects.Concat(new[] {
+				Get<sGUILabel>(oAdvice, "m_oTowerPriceTitleLabel").gameObject, Get<sGUILabel>(oAdvice, "m_oTowerPriceLabel").gameObject }).ToArray();
 		Set(oAdvice, "m_aoAdvicesInfo", aoInfos);
 		foreach (Collider oCollider in oBase.GetComponentsInChildren<Collider>())
 			oCollider.enabled = false;
@@ -110,11 +120,13 @@ public static class Scene
 		return oAdvice;
 	}
 
-	/// <summary>The wiki card or store whose content holds the object of this field; COUNT for the base.</summary>
+	/// <summary>The wiki card or store whose content holds the object of this field; COUNT for the base, which also holds the price labels that two advices share.</summary>
 	static AdviceManager.AdviceType CardOf(string sField)
 	{
 		if (sField.Contains("Suggested"))
 			return AdviceManager.AdviceType.ENEMY_WIKI;
+		if (sField.Contains("TowerPrice"))
+			return AdviceManager.AdviceType.COUNT;
 		if (sField.Contains("Tower") || sField.Contains("SelectionSign"))
 			return AdviceManager.AdviceType.TOWER_WIKI;
 		if (sField.Contains("StorePack"))

@@ -28,20 +28,19 @@ public partial class AdviceManager
 	}
 	
 	/// <summary>
-	/// Plays the clip on the shown advice's first object, its background, and marks the animation as
-	/// started; Update ends it, with OnAdviceShow after an in clip and OnAdviceHide after an out one.
+	/// Plays the clip on this object's Animation and marks the animation as started; Update ends it
+	/// once the clip has played, with OnAdviceShow after an in clip and OnAdviceHide after an out one.
 	/// </summary>
 	private void PlayAnim( string sClip, bool bIn )
 	{
 		m_bAnim				= true;
 		m_bAnimInStarted	= bIn;
 		
-		Animation oAnim = m_aoAdvicesInfo[m_iCurrentAdvice].m_aoAdviceObjects[0].animation;
-		oAnim.Play( sClip );
+		animation.Play( sClip );
 		
 		if (bIn)
 		{
-			m_fAnimInLength = oAnim[sClip].length;
+			m_fAnimInLength = animation[sClip].length;
 			AudioSource.PlayClipAtPoint( m_sndPopUpAppearSound, transform.position );
 		}
 	}

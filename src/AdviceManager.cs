@@ -214,14 +214,14 @@ public partial class AdviceManager : MonoBehaviour
 			}
 		}
 		
-		// AnimationState converts to bool through UnityEngine.Object, so this holds while m_bAnim
-		// is set and any of these states exists; the finish branch below runs only once it fails.
-		if (m_bAnim && (animation[m_ksInAnim]
-										|| animation[m_ksInAnimWiki]
-										|| animation[m_ksInAnimWikiPU]
-										|| animation[m_ksOutAnim]
-										|| animation[m_ksOutAnimWiki]
-										|| animation[m_ksOutAnimWikiPU]))
+		// This holds while m_bAnim is set and any of these clips is playing; the finish branch
+		// below runs only once it fails.
+		if (m_bAnim && (animation.IsPlaying(m_ksInAnim)
+										|| animation.IsPlaying(m_ksInAnimWiki)
+										|| animation.IsPlaying(m_ksInAnimWikiPU)
+										|| animation.IsPlaying(m_ksOutAnim)
+										|| animation.IsPlaying(m_ksOutAnimWiki)
+										|| animation.IsPlaying(m_ksOutAnimWikiPU)))
 			return;
 			
 		// Anim finished!!!!

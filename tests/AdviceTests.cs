@@ -26,26 +26,37 @@ public class AdviceTests : SceneTest
 		return Field<AdviceManager.AdviceInfo[]>("m_aoAdvicesInfo").Where(i => i.m_aoAdviceObjects[1].activeInHierarchy).Select(i => i.m_eAdviceType).ToArray();
 	}
 
+	/// <summary>Frames of 1/30 s that an in or out clip takes, and one for Update to see it ended.</summary>
+	const int ClipFrames = (int)(Scene.ClipLength * 30) + 2;
+
 	[Fact]
-	public void YesNoShowsItsObjectsWithTheMessageInLinesThenNoPlaysOutAndCallsBack()
+	public void YesNoShowsItsObjectsWithTheMessageInLinesThenNoPlaysTheWholeOutClipAndCallsBack()
 	{
 		bool bNo = false;
 		m_oAdvice.ShowAdviceYN("Build?", "Build a tower Supercalifragilisticexpialidocious now", () => { }, () => bNo = true);
 		Frames(2);
 		AdviceManager.AdviceInfo oInfo = Info(AdviceManager.AdviceType.YES_NO);
-		Assert.Equal(new[] { "show" }, m_asEvents);
+		Assert.Empty(m_asEvents);
 		Assert.Equal(new[] { AdviceManager.AdviceType.YES_NO }, Shown());
-		Assert.True(oInfo.m_aoAdviceObjects[0].animation.IsPlaying("GUI_AD_PopUp_In"));
+		Assert.True(m_oAdvice.animation.IsPlaying("GUI_AD_PopUp_In"));
 		Assert.Equal("Build?", oInfo.m_oTitleLabel.Text);
 		Assert.Equal(0.75f, oInfo.m_oTitleLabel.FontSize);
 		Assert.Equal("Build a tower\nSupercalifragilisticexpi-\nalidocious now", oInfo.m_oMessageLabel.Text);
+		Frames(ClipFrames - 2);
+		Assert.Equal(new[] { "show" }, m_asEvents);
 
 		m_oAdvice.NoCancel_Pressed();
 		Assert.True(bNo);
-		Assert.True(oInfo.m_aoAdviceObjects[0].animation.IsPlaying("GUI_AD_PopUp_Out"));
-		Frames(2);
+		Assert.True(m_oAdvice.animation.IsPlaying("GUI_AD_PopUp_Out"));
+		m_oAdvice.ShowAdviceConfirm("Next", "Waits for the out clip", () => { });
+		m_oAdvice.ShowAdviceCombo("Combo", "Ignored while a clip plays", () => { }, null);
+		Frames(ClipFrames - 3);
+		Assert.Equal(new[] { AdviceManager.AdviceType.YES_NO }, Shown());
+		Assert.Equal(new[] { "show" }, m_asEvents);
+		Frames(3);
 		Assert.Equal(new[] { "show", "hide" }, m_asEvents);
-		Assert.Empty(Shown());
+		Assert.Equal(new[] { AdviceManager.AdviceType.CONFIRM }, Shown());
+		Assert.Equal("Next", oInfo.m_oTitleLabel.Text);
 	}
 
 	[Theory]
@@ -68,7 +79,7 @@ public class AdviceTests : SceneTest
 			case AdviceManager.AdviceType.FUEL_STORE: m_oAdvice.ShowAdviceFuelStore("Title", () => { }, () => { }); sMessage = "How much fuel do you want to buy?"; break;
 			case AdviceManager.AdviceType.TOWER_STORE: m_oAdvice.ShowTowerStoreAdvice("Title", 300, sMessage, () => { }, () => { }, oTexture, 0.6f, 0.4f); break;
 		}
-		Frames(2);
+		Frames(ClipFrames);
 		AdviceManager.AdviceInfo oInfo = Info(eType);
 		Assert.Equal(new[] { eType }, Shown());
 		Assert.Equal(new[] { "show" }, m_asEvents);
@@ -79,7 +90,11 @@ public class AdviceTests : SceneTest
 		if (eType == AdviceManager.AdviceType.COMBO || eType == AdviceManager.AdviceType.CONGRATULATION || eType == AdviceManager.AdviceType.TOWER_STORE)
 			Assert.Same(oTexture, oInfo.m_oCustomImage.MainTexture);
 		if (eType == AdviceManager.AdviceType.TOWER_STORE)
+		{
 			Assert.Equal(new[] { "300", "Coin packs", "Small pack" }, new[] { Label("m_oTowerPriceLabel"), Label("m_oTowerPriceTitleLabel"), Label("m_oStorePack0Label") });
+			Assert.True(Field<sGUILabel>("m_oTowerPriceLabel").gameObject.activeInHierarchy);
+			Assert.True(Field<sGUILabel>("m_oTowerPriceTitleLabel").gameObject.activeInHierarchy);
+		}
 	}
 
 	[Fact]
@@ -134,6 +149,7 @@ public class AdviceTests : SceneTest
 		Assert.Equal(new[] { AdviceManager.AdviceType.TOWER_WIKI }, Shown());
 		Assert.Equal("Rapid Tower", Info(AdviceManager.AdviceType.TOWER_WIKI).m_oTitleLabel.Text);
 		Assert.Equal(new[] { "10", "100" }, new[] { Label("m_oTowerDamage"), Label("m_oTowerPriceLabel") });
+		Assert.True(Field<sGUILabel>("m_oTowerPriceLabel").gameObject.activeInHierarchy);
 		Assert.True(Field<GameObject>("m_oTowerFrequency").activeSelf);
 		Assert.False(Field<GameObject>("m_oTowerRadius").activeSelf);
 		TPSprite[] aoButtons = Field<TPSprite[]>("m_oTowerUpgradeButtons");
@@ -185,11 +201,11 @@ public class AdviceTests : SceneTest
 	{
 		GameObject oBkg = Field<GameObject>("m_oAdviceBkg");
 		Object.DestroyImmediate(oBkg.animation);
-		oBkg.AddComponent<Animation>().AddClip(new AnimationClip(), "GUI_AD_PopUp_In");
+		oBkg.AddComponent<Animation>();
 		List<string> asLog = new List<string>();
 		Application.logMessageReceived += (s, t, e) => asLog.Add(s);
 		m_oAdvice.ShowAdviceConfirm("Title", "Message", () => { });
-		Frames(2);
+		Frames(ClipFrames);
 		m_oAdvice.DiscardAdvice();
 		Frames(2);
 		Assert.Contains("Animation NULL!!! DiscardAdvice", asLog);
