@@ -3,10 +3,13 @@ using UnityEngine;
 public partial class CFX3_Demo
 {
 	/// <summary>
-	/// The arrow keys step to the previous and next example, Delete clears them, as the buttons do.
+	/// The arrow keys step to the previous and next example, Delete clears them, as the buttons do;
+	/// like the buttons, they do nothing while there are no examples.
 	/// </summary>
 	void HandleHotkeys()
 	{
+		if (ParticleExamples.Length == 0)
+			return;
 		if (Input.GetKeyDown(KeyCode.LeftArrow))
 			prevParticle();
 		else if (Input.GetKeyDown(KeyCode.RightArrow))
@@ -16,10 +19,12 @@ public partial class CFX3_Demo
 	}
 
 	/// <summary>
-	/// A left click on the ground spawns the current example where it was clicked.
+	/// A left click on the ground spawns the current example where it was clicked, if there is one.
 	/// </summary>
 	void HandleMouses()
 	{
+		if (ParticleExamples.Length == 0)
+			return;
 		RaycastHit hit;
 		if (Input.GetMouseButtonDown(0) && groundCollider.Raycast(Camera.main.ScreenPointToRay(Input.mousePosition), out hit, 9999f))
 		{

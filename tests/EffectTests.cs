@@ -85,12 +85,19 @@ public class EffectTests : SceneTest
 		CFX_Demo_RotateCamera oCamera = new GameObject("Camera").AddComponent<CFX_Demo_RotateCamera>();
 		oCamera.transform.position = new Vector3(2, 4, -10);
 		oCamera.transform.rotation = Quaternion.Euler(15, 0, 20);
-		oCamera.speed = 9; // 90 degrees a second
-		oCamera.rotationCenter = oCenter;
+		CFX_Demo_RotateCamera oTopDown = new GameObject("TopDown").AddComponent<CFX_Demo_RotateCamera>();
+		oTopDown.transform.position = new Vector3(2, 9, 0);
+		oTopDown.transform.rotation = Quaternion.Euler(90, 0, 0);
+		foreach (CFX_Demo_RotateCamera o in new[] { oCamera, oTopDown })
+		{
+			o.speed = 9; // 90 degrees a second
+			o.rotationCenter = oCenter;
+		}
 		Frames(30);
 		Quaternion qOrbit = Quaternion.AngleAxis(90, Vector3.up);
 		Near(oCenter.position + qOrbit * new Vector3(0, 3, -10), oCamera.transform.position);
 		Near(qOrbit * Quaternion.Euler(15, 0, 0), oCamera.transform);
+		Near(qOrbit * Quaternion.Euler(90, 0, 0), oTopDown.transform);
 	}
 
 	[Fact]
@@ -242,6 +249,22 @@ public class EffectTests : SceneTest
 		Assert.Equal("CFX3_Sparks(Clone)", oSpawned.name);
 		float fHalf = 10 * (float)System.Math.Tan(System.Math.PI / 6) / 2; // a quarter screen from the centre, 10 away
 		Near(new Vector3(3 + fHalf * Screen.width / Screen.height, 1, -2 + fHalf), oSpawned.transform.position);
+	}
+
+	[Fact]
+	public void DemoWithNoExamplesIgnoresTheArrowsAndClicks()
+	{
+		CFX3_Demo oDemo = Demo();
+		Scene.Set(oDemo, "ParticleExamples", new GameObject[0]);
+		new GameObject("Camera") { tag = "MainCamera" }.AddComponent<Camera>().transform.rotation = Quaternion.Euler(90, 0, 0);
+		foreach (System.Action fPress in new System.Action[] { () => Input.Press(KeyCode.RightArrow), () => Input.Press(KeyCode.LeftArrow),
+			() => Input.Click(0, new Vector3(Screen.width / 2f, Screen.height / 2f, 0)) })
+		{
+			fPress();
+			Frames(1);
+			Assert.Empty(OnScreen(oDemo));
+			Assert.Equal(0, Scene.Get<int>(oDemo, "exampleIndex"));
+		}
 	}
 
 	[Fact]

@@ -75,6 +75,12 @@ namespace UnityEngine
 				float ex = (float)(Math.Abs(sx) >= 1 ? Math.Sign(sx) * Math.PI / 2 : Math.Asin(sx));
 				float ey = (float)Math.Atan2(2 * (x * z + w * y), 1 - 2 * (x * x + y * y));
 				float ez = (float)Math.Atan2(2 * (x * y + w * z), 1 - 2 * (x * x + z * z));
+				// Looking straight up or down, y and z turn about the same axis: all of it goes in y.
+				if (Math.Abs(sx) > 0.999999)
+				{
+					ey = 2 * (float)Math.Atan2(y, w);
+					ez = 0;
+				}
 				return new Vector3(Mathf.Repeat(ex * Mathf.Rad2Deg, 360), Mathf.Repeat(ey * Mathf.Rad2Deg, 360), Mathf.Repeat(ez * Mathf.Rad2Deg, 360));
 			}
 		}
