@@ -5,7 +5,8 @@ using System.Collections.Generic;
 /// <summary>
 /// Holds the languages and their strings. On Awake it reads the LocalizationSettings asset, then
 /// for each of its sheet titles (a language code) the strings in Languages/ and the font in Fonts/,
-/// and starts in the settings' default language.
+/// and starts in the settings' default language, or in the system's language if the settings ask for it
+/// and a loaded language matches it.
 /// </summary>
 public class Localization : Singleton<Localization>
 {
@@ -22,6 +23,9 @@ public class Localization : Singleton<Localization>
 	private const string mc_sStringsPath	= "Languages/";
 	private const string mc_sFontsPath		= "Fonts/";
 	private const string mc_sNameKey		= "LANGUAGE_NAME";
+	// The system language of each LanguageCode, in its order.
+	private static readonly SystemLanguage[] mc_aeSystemLanguages = { SystemLanguage.English, SystemLanguage.Spanish,
+		SystemLanguage.Portuguese, SystemLanguage.Romanian, SystemLanguage.Japanese };
 
 	public Language[] m_aoLanguages = new Language[0];
 	public int m_iCurrentLanguage;
@@ -41,6 +45,12 @@ public class Localization : Singleton<Localization>
 			m_aoLanguages[i] = oLang;
 		}
 		SetLanguage((LanguageCode)Enum.Parse(typeof(LanguageCode), oSettings.defaultLangCode));
+		if (oSettings.useSystemLanguagePerDefault)
+		{
+			int iSystem = Array.IndexOf(mc_aeSystemLanguages, Application.systemLanguage);
+			if (iSystem >= 0)
+				SetLanguage((LanguageCode)iSystem);
+		}
 	}
 
 	/// <summary>

@@ -15,6 +15,28 @@ public class LocalizationTests : SceneTest
 	}
 
 	[Fact]
+	public void WithTheSettingOnItStartsInTheSystemsLanguageWhereOneIsLoadedElseInTheDefault()
+	{
+		string sFile = System.IO.Path.Combine(System.AppContext.BaseDirectory, "Resources", "LocalizationSettings.asset");
+		string sShipped = System.IO.File.ReadAllText(sFile);
+		SystemLanguage eSystem = Application.systemLanguage;
+		try
+		{
+			System.IO.File.WriteAllText(sFile, sShipped.Replace("\"useSystemLanguagePerDefault\": false", "\"useSystemLanguagePerDefault\": true"));
+			Application.systemLanguage = SystemLanguage.Spanish;
+			Assert.Equal("Español", LocalizationManager.instance.CurrentLang.name);
+			EngineLoop.Reset();
+			Application.systemLanguage = SystemLanguage.Unknown;
+			Assert.Equal(LanguageCode.en, LocalizationManager.instance.CurrentLang.code);
+		}
+		finally
+		{
+			System.IO.File.WriteAllText(sFile, sShipped);
+			Application.systemLanguage = eSystem;
+		}
+	}
+
+	[Fact]
 	public void AKeyNoLanguageHoldsIsLoggedAndHandedBack()
 	{
 		List<string> asLog = new List<string>();

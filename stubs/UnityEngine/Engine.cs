@@ -3,6 +3,7 @@
 // PlayerPrefs and Resources (read from the Resources folder beside the program). Not Unity's code.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -156,9 +157,18 @@ namespace UnityEngine
 		}
 	}
 
+	public enum SystemLanguage { English, Japanese, Portuguese, Romanian, Spanish, Unknown }
+
 	public static class Application
 	{
 		public static int targetFrameRate = -1;
+		/// <summary>The machine's UI language, as Unity gives it; the host may set another for a run.</summary>
+		public static SystemLanguage systemLanguage = FromCulture(CultureInfo.CurrentUICulture.TwoLetterISOLanguageName);
+		static SystemLanguage FromCulture(string sIso)
+		{
+			int i = Array.IndexOf(new[] { "en", "ja", "pt", "ro", "es" }, sIso);
+			return i < 0 ? SystemLanguage.Unknown : (SystemLanguage)i;
+		}
 		public delegate void LogCallback(string condition, string stackTrace, LogType type);
 		public static event LogCallback logMessageReceived;
 		internal static void Log(string s, LogType type) { if (logMessageReceived != null) logMessageReceived(s, "", type); }
