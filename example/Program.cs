@@ -9,9 +9,6 @@ using UnityEngine;
 /// </summary>
 public static class Program
 {
-	/// <summary>Frames of 1/30 s that an in or out clip takes, and one for the advice to see it ended.</summary>
-	const int ClipFrames = (int)(Scene.ClipLength * 30) + 2;
-
 	static void Frames(int iCount)
 	{
 		for (int i = 0; i < iCount; i++)
@@ -42,7 +39,7 @@ public static class Program
 
 		Console.WriteLine("== Tower card, in " + LocalizationManager.instance.CurrentLang.name);
 		oAdvice.ShowAdviceTower(WikiSystem.GetTowerFromID(0), () => Console.WriteLine("-- Yes pressed"));
-		Frames(ClipFrames);
+		Frames(Scene.ClipFrames);
 		PrintScreen(oAdvice);
 		oAdvice.YesOkConfirm_Pressed();
 		Frames(2);
@@ -52,9 +49,9 @@ public static class Program
 		Frames(1);
 		Console.WriteLine("== Fuel store, in " + LocalizationManager.instance.CurrentLang.name);
 		oAdvice.ShowAdviceFuelStore(StringTableManager.GetString("COIN_PACKS_ADVICE"), () => { }, () => Console.WriteLine("-- No pressed"));
-		Frames(ClipFrames);
+		Frames(Scene.ClipFrames);
 		PrintScreen(oAdvice);
 		oAdvice.NoCancel_Pressed();
-		Frames(ClipFrames);
+		Frames(Scene.ClipFrames);
 	}
 }

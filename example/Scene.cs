@@ -10,6 +10,9 @@ public static class Scene
 {
 	public const float ClipLength = 0.25f;
 
+	/// <summary>Frames of 1/30 s that an in or out clip takes, and one for the advice to see it ended.</summary>
+	public const int ClipFrames = (int)(ClipLength * 30) + 2;
+
 	/// <summary>Sets a serialized field, private ones too.</summary>
 	public static void Set(object oTarget, string sField, object oValue)
 	{
@@ -52,7 +55,7 @@ public static class Scene
 
 	/// <summary>
 	/// The advice pop-up: the in and out clips that it plays, a background for each kind of advice with
-	/// the out clips that choose among them and a content object for each advice type, all inactive,
+	/// the out clip that DiscardAdvice chooses by and a content object for each advice type, all inactive,
 	/// with disabled colliders; the wiki card and store objects named after their fields inside their
 	/// content, the others on the base.
 	/// </summary>
@@ -78,11 +81,11 @@ public static class Scene
 			else if (f.FieldType == typeof(sGUILabel) || f.FieldType == typeof(sGUIImage))
 				f.SetValue(oAdvice, Make<Transform>(f.Name, oParent).gameObject.AddComponent(f.FieldType));
 		}
-		Set(oAdvice, "m_oAdviceBkg", WithClips("m_oAdviceBkg", oBase, "GUI_AD_PopUp_In", "GUI_AD_PopUp_Out"));
-		Set(oAdvice, "m_oAdviceFuelBkg", WithClips("m_oAdviceFuelBkg", oBase, "GUI_AD_PopUp_In_Wiki", "GUI_AD_PopUp_Out"));
-		Set(oAdvice, "m_oAdviceNewBkg", WithClips("m_oAdviceNewBkg", oBase, "GUI_AD_PopUp_In", "GUI_AD_PopUp_Out"));
-		Set(oAdvice, "m_oAdvicePowerUpBkg", WithClips("m_oAdvicePowerUpBkg", oBase, "GUI_AD_PopUp_In_Wiki_PowerUp", "GUI_AD_PopUp_Out_Wiki"));
-		Set(oAdvice, "m_oAdviceWikiBkg", WithClips("m_oAdviceWikiBkg", oBase, "GUI_AD_PopUp_In_Wiki", "GUI_AD_PopUp_Out_Wiki"));
+		Set(oAdvice, "m_oAdviceBkg", WithClips("m_oAdviceBkg", oBase, "GUI_AD_PopUp_Out"));
+		Set(oAdvice, "m_oAdviceFuelBkg", WithClips("m_oAdviceFuelBkg", oBase, "GUI_AD_PopUp_Out"));
+		Set(oAdvice, "m_oAdviceNewBkg", WithClips("m_oAdviceNewBkg", oBase, "GUI_AD_PopUp_Out"));
+		Set(oAdvice, "m_oAdvicePowerUpBkg", WithClips("m_oAdvicePowerUpBkg", oBase, "GUI_AD_PopUp_Out_Wiki"));
+		Set(oAdvice, "m_oAdviceWikiBkg", WithClips("m_oAdviceWikiBkg", oBase, "GUI_AD_PopUp_Out_Wiki"));
 		Set(oAdvice, "m_aoAdviceButtons", new GameObject[] { Make<BoxCollider>("YesOk", oBase).gameObject, Make<BoxCollider>("NoCancel", oBase).gameObject });
 		GameObject oEnemy = aoContents[(int)AdviceManager.AdviceType.ENEMY_WIKI], oTower = aoContents[(int)AdviceManager.AdviceType.TOWER_WIKI];
 		Set(oAdvice, "m_aoEnemySuggestTowers", new TPSprite[] { Make<TPSprite>("SuggestTower0", oEnemy), Make<TPSprite>("SuggestTower1", oEnemy) });

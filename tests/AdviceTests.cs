@@ -26,9 +26,6 @@ public class AdviceTests : SceneTest
 		return Field<AdviceManager.AdviceInfo[]>("m_aoAdvicesInfo").Where(i => i.m_aoAdviceObjects[1].activeInHierarchy).Select(i => i.m_eAdviceType).ToArray();
 	}
 
-	/// <summary>Frames of 1/30 s that an in or out clip takes, and one for Update to see it ended.</summary>
-	const int ClipFrames = (int)(Scene.ClipLength * 30) + 2;
-
 	[Fact]
 	public void YesNoShowsItsObjectsWithTheMessageInLinesThenNoPlaysTheWholeOutClipAndCallsBack()
 	{
@@ -42,7 +39,7 @@ public class AdviceTests : SceneTest
 		Assert.Equal("Build?", oInfo.m_oTitleLabel.Text);
 		Assert.Equal(0.75f, oInfo.m_oTitleLabel.FontSize);
 		Assert.Equal("Build a tower\nSupercalifragilisticexpi-\nalidocious now", oInfo.m_oMessageLabel.Text);
-		Frames(ClipFrames - 2);
+		Frames(Scene.ClipFrames - 2);
 		Assert.Equal(new[] { "show" }, m_asEvents);
 
 		m_oAdvice.NoCancel_Pressed();
@@ -50,7 +47,7 @@ public class AdviceTests : SceneTest
 		Assert.True(m_oAdvice.animation.IsPlaying("GUI_AD_PopUp_Out"));
 		m_oAdvice.ShowAdviceConfirm("Next", "Waits for the out clip", () => { });
 		m_oAdvice.ShowAdviceCombo("Combo", "Ignored while a clip plays", () => { }, null);
-		Frames(ClipFrames - 3);
+		Frames(Scene.ClipFrames - 3);
 		Assert.Equal(new[] { AdviceManager.AdviceType.YES_NO }, Shown());
 		Assert.Equal(new[] { "show" }, m_asEvents);
 		Frames(3);
@@ -79,7 +76,7 @@ public class AdviceTests : SceneTest
 			case AdviceManager.AdviceType.FUEL_STORE: m_oAdvice.ShowAdviceFuelStore("Title", () => { }, () => { }); sMessage = "How much fuel do you want to buy?"; break;
 			case AdviceManager.AdviceType.TOWER_STORE: m_oAdvice.ShowTowerStoreAdvice("Title", 300, sMessage, () => { }, () => { }, oTexture, 0.6f, 0.4f); break;
 		}
-		Frames(ClipFrames);
+		Frames(Scene.ClipFrames);
 		AdviceManager.AdviceInfo oInfo = Info(eType);
 		Assert.Equal(new[] { eType }, Shown());
 		Assert.Equal(new[] { "show" }, m_asEvents);
@@ -205,7 +202,7 @@ public class AdviceTests : SceneTest
 		List<string> asLog = new List<string>();
 		Application.logMessageReceived += (s, t, e) => asLog.Add(s);
 		m_oAdvice.ShowAdviceConfirm("Title", "Message", () => { });
-		Frames(ClipFrames);
+		Frames(Scene.ClipFrames);
 		m_oAdvice.DiscardAdvice();
 		Frames(2);
 		Assert.Contains("Animation NULL!!! DiscardAdvice", asLog);
