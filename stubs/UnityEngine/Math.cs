@@ -73,14 +73,10 @@ namespace UnityEngine
 			{
 				double sx = 2 * (w * x - y * z);
 				float ex = (float)(Math.Abs(sx) >= 1 ? Math.Sign(sx) * Math.PI / 2 : Math.Asin(sx));
-				float ey = (float)Math.Atan2(2 * (x * z + w * y), 1 - 2 * (x * x + y * y));
-				float ez = (float)Math.Atan2(2 * (x * y + w * z), 1 - 2 * (x * x + z * z));
 				// Looking straight up or down, y and z turn about the same axis: all of it goes in y.
-				if (Math.Abs(sx) > 0.999999)
-				{
-					ey = 2 * (float)Math.Atan2(y, w);
-					ez = 0;
-				}
+				bool bStraight = Math.Abs(sx) > 0.999999;
+				float ey = (float)(bStraight ? 2 * Math.Atan2(y, w) : Math.Atan2(2 * (x * z + w * y), 1 - 2 * (x * x + y * y)));
+				float ez = bStraight ? 0 : (float)Math.Atan2(2 * (x * y + w * z), 1 - 2 * (x * x + z * z));
 				return new Vector3(Mathf.Repeat(ex * Mathf.Rad2Deg, 360), Mathf.Repeat(ey * Mathf.Rad2Deg, 360), Mathf.Repeat(ez * Mathf.Rad2Deg, 360));
 			}
 		}
