@@ -235,9 +235,8 @@ public partial class AdviceManager : MonoBehaviour
 			{
 				GameObject[] oAdvObjs = oAdvice.m_aoAdviceObjects;
 				// The custom image of every advice whose first object is still active is hidden
-				// after any in or out animation ends. This assumes each entry has at least one
-				// object.
-				if (oAdvice.m_oCustomImage != null && oAdvObjs[0].active)
+				// after an out animation ends. This assumes each entry has at least one object.
+				if (!m_bAnimInStarted && oAdvice.m_oCustomImage != null && oAdvObjs[0].active)
 					oAdvice.m_oCustomImage.SetInactive();
 			}
 			
@@ -468,14 +467,14 @@ public partial class AdviceManager : MonoBehaviour
 	}
 	
 	/// <summary>
-	/// Expected range is 2 to 4. The tower ID is (iTowerUpgrade - 1) / 2, so 2 and 3 give ID 0 and
+	/// Expected range is 2 to 4. The tower ID is (iTowerUpgrade - 2) / 2, so 2 and 3 give ID 0 and
 	/// 4 gives ID 1.
 	/// </summary>
 	public void UpdateTowerInfo( int iTowerUpgrade )
 	{
 		// iTowerUpgrade:=[2,4]
 		
-		m_oTower = WikiSystem.GetTowerFromID( ( iTowerUpgrade - 1) / 2 );
+		m_oTower = WikiSystem.GetTowerFromID( ( iTowerUpgrade - 2) / 2 );
 		// Set the correct one
 		
 		m_oTowerDamage.Text				= m_oTower.m_iDamage.ToString();
@@ -650,14 +649,12 @@ public partial class AdviceManager : MonoBehaviour
 		// Set tower
 		m_oTower						= oTower;
 		
+		InternalShowAdvice(AdviceType.TOWER_WIKI);
+		
 		if (bLongDescription)
 			SetTextAndCallback(StringTableManager.GetString(m_oTower.m_sTypeIDKey), StringTableManager.GetString( m_oTower.m_sDescriptionKey ), clbYesOk, null, mc_fNewEmemyTitleFontSize, mc_fNewEmemyMessageFontSize );
 		else
 			SetTextAndCallback(StringTableManager.GetString(m_oTower.m_sTypeIDKey), "", clbYesOk, null, mc_fNewEmemyTitleFontSize, mc_fNewEmemyMessageFontSize );
-		
-		// SetTextAndCallback above writes to whichever advice m_iCurrentAdvice pointed at before
-		// this call.
-		InternalShowAdvice(AdviceType.TOWER_WIKI);
 		
 		RestoreTransform();
 		
@@ -679,10 +676,10 @@ public partial class AdviceManager : MonoBehaviour
 		while (m_bAnim)
 			yield return null;
 		
+		InternalShowAdvice(AdviceType.POWERUP);
+		
 		SetTextAndCallback(StringTableManager.GetString(oPU.mf_GetNameKey()),
 							StringTableManager.GetString(oPU.mf_GetDescriptionKey()), clbYesOk, null, mc_fNewEmemyTitleFontSize, mc_fNewEmemyMessageFontSize );
-		
-		InternalShowAdvice(AdviceType.POWERUP);
 		
 		RestoreTransform();
 		
@@ -703,10 +700,10 @@ public partial class AdviceManager : MonoBehaviour
 		while (m_bAnim)
 			yield return null;
 		
+		InternalShowAdvice( AdviceType.FUEL_STORE );
+		
 		// The message is always the FUEL_CHOICE string. The fuel store uses the wiki in-animation.
 		SetTextAndCallback( sTitle, StringTableManager.GetString( "FUEL_CHOICE" ), clbYesOk, clbNoCandel );
-		
-		InternalShowAdvice( AdviceType.FUEL_STORE );
 		RestoreTransform();
 		
 		m_oAnimTimer.Stop();
@@ -724,6 +721,8 @@ public partial class AdviceManager : MonoBehaviour
 		while (m_bAnim)
 			yield return null;
 		
+		InternalShowAdvice( AdviceType.TOWER_STORE );
+		
 		m_oStorePack0Label.Text = StringTableManager.GetString( "COIN_PACK_NAME_0" );
 		m_oStorePack1Label.Text = StringTableManager.GetString( "COIN_PACK_NAME_1" );
 		m_oStorePack2Label.Text = StringTableManager.GetString( "COIN_PACK_NAME_2" );
@@ -734,11 +733,8 @@ public partial class AdviceManager : MonoBehaviour
 		m_oTowerPriceTitleLabel.Text = StringTableManager.GetString( "COIN_PACKS_ADVICE" );
 		m_oTowerPriceLabel.Text = iPrice.ToString();
 		
-		// The texture goes to the entry selected before InternalShowAdvice below changes
-		// m_iCurrentAdvice.
 		m_aoAdvicesInfo[m_iCurrentAdvice].m_oCustomImage.MainTexture = oCustomTexture;
 		
-		InternalShowAdvice( AdviceType.TOWER_STORE );
 		RestoreTransform();
 		
 		m_oAnimTimer.Stop();
@@ -757,8 +753,8 @@ public partial class AdviceManager : MonoBehaviour
 			yield return null;
 			
 		// Setup advice
-		SetTextAndCallback(sTitle,sMessage, clbYesOk, clbNoCandel);
 		InternalShowAdvice(AdviceType.YES_NO);
+		SetTextAndCallback(sTitle,sMessage, clbYesOk, clbNoCandel);
 		
 		// Restore scale
 		RestoreTransform();
@@ -779,11 +775,11 @@ public partial class AdviceManager : MonoBehaviour
 		while (m_bAnim)
 			yield return null;
 			
-		// Setup advice
-		SetTextAndCallback(sTitle, sMessage, clbYesOk, null);
-		
 		// Set confirm advice
 		InternalShowAdvice(AdviceType.CONFIRM);
+		
+		// Setup advice
+		SetTextAndCallback(sTitle, sMessage, clbYesOk, null);
 		
 		// Restore scale
 		RestoreTransform();
@@ -799,11 +795,11 @@ public partial class AdviceManager : MonoBehaviour
 		if (m_bAnim)
 			return;
 			
-		// Setup advice
-		SetTextAndCallback(sTitle, sMessage, clbYesOk, null);
-		
 		// Set combo advice
 		InternalShowAdvice(AdviceType.COMBO);
+		
+		// Setup advice
+		SetTextAndCallback(sTitle, sMessage, clbYesOk, null);
 		
 		// Set image
 		AdviceInfo oActive = m_aoAdvicesInfo[m_iCurrentAdvice];
@@ -834,11 +830,11 @@ public partial class AdviceManager : MonoBehaviour
 		while (m_bAnim)
 			yield return null;
 			
-		// Setup advice
-		SetTextAndCallback(sTitle, sMessage, null, null);
-		
 		// Set wait advice
 		InternalShowAdvice(AdviceType.WAIT);
+		
+		// Setup advice
+		SetTextAndCallback(sTitle, sMessage, null, null);
 		
 		// Restore scale
 		RestoreTransform();
@@ -875,13 +871,15 @@ public partial class AdviceManager : MonoBehaviour
 		OnPositiveResponseWithValue = clbYesOk;
 		OnNegativeResponse = clbNoCandel;
 
+		// Set plus/minus advice
+		InternalShowAdvice(AdviceType.PLUS_MINUS);
+		
 		// Passing null as the positive callback leaves only OnPositiveResponseWithValue to fire on
 		// Yes.
 		SetTextAndCallback( sTitle, sMessage, null, clbNoCandel );
 		
 		if (oCustomTexture != null)
 		{
-			// This uses the entry selected before InternalShowAdvice switches to PLUS_MINUS.
 			m_aoAdvicesInfo[m_iCurrentAdvice].m_oCustomImage.MainTexture = oCustomTexture;
 			m_aoAdvicesInfo[m_iCurrentAdvice].m_oCustomImage.SetActive();
 		}
@@ -890,9 +888,6 @@ public partial class AdviceManager : MonoBehaviour
 		
 		// This shows the unit price, not price times quantity.
 		m_oPriceLabel.Text = StringTableManager.GetString("SMS_PU_PRICE") + " " + iPricePerUnit;
-		
-		// Set plus/minus advice
-		InternalShowAdvice(AdviceType.PLUS_MINUS);
 		
 		// Restore scale
 		RestoreTransform();

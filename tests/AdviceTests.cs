@@ -86,12 +86,42 @@ public class AdviceTests : SceneTest
 			Assert.Equal("Level 3", oInfo.m_oSubTitleLabel.Text);
 		if (eType == AdviceManager.AdviceType.COMBO || eType == AdviceManager.AdviceType.CONGRATULATION || eType == AdviceManager.AdviceType.TOWER_STORE)
 			Assert.Same(oTexture, oInfo.m_oCustomImage.MainTexture);
+		if (eType == AdviceManager.AdviceType.COMBO || eType == AdviceManager.AdviceType.CONGRATULATION)
+			Assert.True(oInfo.m_oCustomImage.gameObject.activeSelf);
 		if (eType == AdviceManager.AdviceType.TOWER_STORE)
 		{
 			Assert.Equal(new[] { "300", "Coin packs", "Small pack" }, new[] { Label("m_oTowerPriceLabel"), Label("m_oTowerPriceTitleLabel"), Label("m_oStorePack0Label") });
 			Assert.True(Field<sGUILabel>("m_oTowerPriceLabel").gameObject.activeInHierarchy);
 			Assert.True(Field<sGUILabel>("m_oTowerPriceTitleLabel").gameObject.activeInHierarchy);
 		}
+	}
+
+	[Theory]
+	[InlineData(AdviceManager.AdviceType.TOWER_WIKI)]
+	[InlineData(AdviceManager.AdviceType.PLUS_MINUS)]
+	[InlineData(AdviceManager.AdviceType.TOWER_STORE)]
+	public void AnAdviceShownAfterAYesNoWritesItsTitleAndImageOnItsOwnEntry(AdviceManager.AdviceType eType)
+	{
+		Info(AdviceManager.AdviceType.YES_NO).m_oCustomImage = null;
+		AdviceManager.AdviceInfo oInfo = Info(eType);
+		oInfo.m_oTitleLabel = new GameObject("OwnTitle").AddComponent<sGUILabel>();
+		oInfo.m_oCustomImage = new GameObject("OwnImage").AddComponent<sGUIImage>();
+		m_oAdvice.ShowAdviceYN("Build?", "Now", () => { }, null);
+		Frames(Scene.ClipFrames);
+		m_oAdvice.YesOkConfirm_Pressed();
+		Frames(Scene.ClipFrames);
+		Texture oTexture = new Texture();
+		if (eType == AdviceManager.AdviceType.TOWER_WIKI)
+			m_oAdvice.ShowAdviceTower(WikiSystem.GetTowerFromID(0), () => { });
+		else if (eType == AdviceManager.AdviceType.PLUS_MINUS)
+			m_oAdvice.ShowAdvicePlusMinus("Rapid Tower", "How many?", v => { }, null, 1, 0, 2, oTexture, 5);
+		else
+			m_oAdvice.ShowTowerStoreAdvice("Rapid Tower", 300, "Buy", () => { }, () => { }, oTexture, 0.6f, 0.4f);
+		Frames(Scene.ClipFrames);
+		Assert.Equal(new[] { eType }, Shown());
+		Assert.Equal("Rapid Tower", oInfo.m_oTitleLabel.Text);
+		if (eType != AdviceManager.AdviceType.TOWER_WIKI)
+			Assert.Same(oTexture, oInfo.m_oCustomImage.MainTexture);
 	}
 
 	[Fact]
@@ -174,11 +204,12 @@ public class AdviceTests : SceneTest
 		Assert.False(Field<GameObject>("m_oTowerRadius").activeSelf);
 		Assert.Equal(new[] { false, false }, aoButtons.Select(b => b.renderer.enabled));
 		m_oAdvice.UpdateTowerInfo(3);
+		Assert.Equal(new[] { "10", "100" }, new[] { Label("m_oTowerDamage"), Label("m_oTowerPriceLabel") });
+		Assert.Equal(new[] { true, false }, aoButtons.Select(b => b.renderer.enabled));
+		m_oAdvice.UpdateTowerInfo(4);
 		Assert.Equal(new[] { "25", "250" }, new[] { Label("m_oTowerDamage"), Label("m_oTowerPriceLabel") });
 		Assert.False(Field<GameObject>("m_oTowerFrequency").activeSelf);
 		Assert.True(Field<GameObject>("m_oTowerRadius").activeSelf);
-		Assert.Equal(new[] { false, true }, aoButtons.Select(b => b.renderer.enabled));
-		m_oAdvice.UpdateTowerInfo(4);
 		Assert.Equal(new[] { false, false }, aoButtons.Select(b => b.renderer.enabled));
 	}
 
