@@ -23,10 +23,9 @@ public class ButtonSounds : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// Unity calls this every frame while the pointer stays over the collider, so a new clip starts
-	/// each frame.
+	/// Unity calls this once when the pointer comes over the collider.
 	/// </summary>
-	void OnMouseOver ()
+	void OnMouseEnter ()
 	{
 		if (GameState.Settings.m_bClickFXEnabled)
 			AudioSource.PlayClipAtPoint(m_sndOverButtonSound, this.transform.position);
