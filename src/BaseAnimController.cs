@@ -21,9 +21,9 @@ public class BaseAnimController : MonoBehaviour
     protected float m_fMaxDelay = 3.0f;
 
     [SerializeField]
-    protected float m_fMinPlayTime = 3.0f;
+    protected float m_fMinPlayTime = 2.0f;
     [SerializeField]
-    protected float m_fMaxPlayTime = 2.0f;
+    protected float m_fMaxPlayTime = 3.0f;
 
     [SerializeField]
     protected bool m_bUseIdle;

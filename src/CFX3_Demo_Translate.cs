@@ -15,6 +15,6 @@ public class CFX3_Demo_Translate : MonoBehaviour {
 
 	void Update () 
 	{
-		transform.Translate(transform.right * speed * Time.deltaTime);
+		transform.Translate(transform.right * speed * Time.deltaTime, Space.World);
 	}
 }

@@ -18,6 +18,6 @@ public class CFX_Demo_RandomDirectionTranslate : MonoBehaviour {
 	
 	void Update () 
 	{
-		transform.Translate(transform.right * speed * Time.deltaTime);
+		transform.Translate(transform.right * speed * Time.deltaTime, Space.World);
 	}
 }

@@ -37,10 +37,13 @@ public class LocalizationFonts : Singleton<LocalizationFonts> {
             }
 
 
-            // Unlike the null branch below, this does not deactivate the other entries.
             if (!bFound)
             {
                 // Default the First Filter
+                for (int i = 0; i < m_aoLanguagesFonts.Length; i++)
+                {
+                    m_aoLanguagesFonts[i].m_oFont.SetActive(false);
+                }
                 m_aoLanguagesFonts[0].m_oFont.SetActive(true);
             }
         }
