@@ -13,10 +13,10 @@ public class LocalizationFonts : Singleton<LocalizationFonts> {
     private LangFont[] m_aoLanguagesFonts;
 	// Use this for initialization
 	void Start () {
-        // Stays false when no entry matches the current language code.
+        // Stays false when there is no current language or no entry matches its code.
         bool bFound = false;
 
-        // Both branches may use entry 0 as the fallback, so the array needs at least one entry.
+        // Entry 0 is the fallback, so the array needs at least one entry.
         if (LocalizationManager.instance.CurrentLang != null)
         {
             for (int i = 0; i < m_aoLanguagesFonts.Length; i++)
@@ -35,19 +35,9 @@ public class LocalizationFonts : Singleton<LocalizationFonts> {
                     break;
                 }
             }
-
-
-            if (!bFound)
-            {
-                // Default the First Filter
-                for (int i = 0; i < m_aoLanguagesFonts.Length; i++)
-                {
-                    m_aoLanguagesFonts[i].m_oFont.SetActive(false);
-                }
-                m_aoLanguagesFonts[0].m_oFont.SetActive(true);
-            }
         }
-        else
+
+        if (!bFound)
         {
             // Default the First Filter
             for (int i = 0; i < m_aoLanguagesFonts.Length; i++)
