@@ -131,7 +131,7 @@ public partial class AdviceManager : MonoBehaviour
 	private event AdviceEvent OnOtherNegativeResponse;
 	
 	// Utils
-	private	uint						m_iFrameCounter			= 2;								// Fix the first-frame bug...
+	private	uint						m_iFrameCounter			= m_kiFrameNum;								// Fix the first-frame bug...
 	private float						m_fAnimInLength			= 0.0f;
 	
 	private const string m_ksInAnim					= "GUI_AD_PopUp_In";
@@ -723,9 +723,9 @@ public partial class AdviceManager : MonoBehaviour
 		
 		InternalShowAdvice( AdviceType.TOWER_STORE );
 		
-		m_oStorePack0Label.Text = StringTableManager.GetString( "COIN_PACK_NAME_0" );
-		m_oStorePack1Label.Text = StringTableManager.GetString( "COIN_PACK_NAME_1" );
-		m_oStorePack2Label.Text = StringTableManager.GetString( "COIN_PACK_NAME_2" );
+		m_oStorePack0Label.Text = StringTableManager.GetString( m_ksStorePack0 );
+		m_oStorePack1Label.Text = StringTableManager.GetString( m_ksStorePack1 );
+		m_oStorePack2Label.Text = StringTableManager.GetString( m_ksStorePack2 );
 		
 		SetTextAndCallback( sTitle, sMessage, clbYesOk, clbNoCandel, fTitleFontSize, fMessageFontSize );
 		
