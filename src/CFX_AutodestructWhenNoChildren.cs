@@ -2,10 +2,6 @@ using UnityEngine;
 
 public class CFX_AutodestructWhenNoChildren : MonoBehaviour
 {
-	public CFX_AutodestructWhenNoChildren()
-	{
-	}
-	
 	private void Update()
 	{
 		// Checked every frame, so an object that starts with no children is destroyed right away.

@@ -2,10 +2,6 @@ using UnityEngine;
 	
 public class CFX_Demo_RandomDir : MonoBehaviour
 {
-	public CFX_Demo_RandomDir()
-	{
-	}
-	
 	private void Awake()
 	{
 		// Adds to the existing rotation rather than replacing it. This runs once per instance.

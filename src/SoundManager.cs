@@ -7,18 +7,15 @@ public class SoundManager : Singleton<SoundManager>
     /// Starts as true. Nothing in this class changes it.
     /// </summary>
     private bool m_bSoundsActive = true;
-    public SoundManager()
-    {
-    }
 
     [SerializeField]
     private AudioSource m_sndGenericAudioPlayer;
 
     public delegate void SoundEvent();
 
-    public event SoundManager.SoundEvent OnMusicEnabled;
+    public event SoundEvent OnMusicEnabled;
 
-    public event SoundManager.SoundEvent OnMusicDisabled;
+    public event SoundEvent OnMusicDisabled;
 
     private void Start()
     {
