@@ -17,7 +17,6 @@ public class LangDemo : MonoBehaviour {
         string text2 = Localization.instance.Get("1PHRASE");
         string text3 = "Language Changed Manually";
 
-        GUIStyle textStyle = GUI.skin.GetStyle("Label");
         // Expects m_iCurrentLanguage to be a valid index into m_aoLanguages.
         GUI.Label(new Rect(50, 15, 30, 10), Localization.instance.m_aoLanguages[Localization.instance.m_iCurrentLanguage].name);
         GUI.Label(new Rect(50, 35, 100, 20), text);

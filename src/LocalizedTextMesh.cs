@@ -26,14 +26,12 @@ public class LocalizedTextMesh : MonoBehaviour {
     {
         TextMesh tm = GetComponent<TextMesh>();
 
-        string s = keyValue;
-
         if (tm != null)
         {
             // The font is switched along with the text, so both follow the current language.
             tm.font = Localization.instance.FontToUseForCurrentLang;
 
-            tm.text = Localization.instance.Get(s);
+            tm.text = Localization.instance.Get(keyValue);
         }
     }
 }

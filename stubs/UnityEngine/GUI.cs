@@ -17,7 +17,6 @@ namespace UnityEngine
 	{
 		public GUIStyle button = new GUIStyle();
 		public GUIStyle label = new GUIStyle();
-		public GUIStyle GetStyle(string styleName) { return styleName == "Label" ? label : button; }
 	}
 
 	public static class GUI
