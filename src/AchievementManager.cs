@@ -42,7 +42,7 @@ public class AchievementManager
     /// <summary>
     /// Reports score to supported platform's leaderboard
     /// </summary>
-    /// <param name="iScore">IScore.</param>
+    /// <param name="iScore">The score.</param>
     public static void ReportScoreOnLeaderboard(int iScore)
     {
     }

@@ -135,8 +135,8 @@ public class BaseAnimController : MonoBehaviour
     /// Begins specific timer with min time and max time,
     /// when timer completes it calls a callback.
     /// </summary>
-    /// <param name="fMin">F minute time.</param>
-    /// <param name="fMax">F max time.</param>
+    /// <param name="fMin">Min time.</param>
+    /// <param name="fMax">Max time.</param>
     /// <param name="callback">Callback when the timer is complete.</param>
     private void StartTimer(float fMin, float fMax, Action callback)
     {
