@@ -11,7 +11,7 @@ public class Swipe : MonoBehaviour {
 	private bool m_bIsTouching=false;
 	private const float m_kfBaseScreenRatio = 0.666666f;
 	private bool m_bIsMoving=false;
-	private float m_vInitialYPosition=-1.0f;
+	private float m_fInitialYPosition=-1.0f;
 	private bool m_bIsSpinning;
 	private float m_fCurrentSpeed;
 	private float m_fLastTouchPos;
