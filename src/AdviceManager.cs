@@ -131,7 +131,7 @@ public partial class AdviceManager : MonoBehaviour
 	private event AdviceEvent OnOtherNegativeResponse;
 	
 	// Utils
-	private	uint						m_iFrameCounter			= m_kiFrameNum;								// Fix the first-frame bug...
+	private	uint						m_iFrameCounter			= m_kiFrameNum;						// Fix the first-frame bug...
 	private float						m_fAnimInLength			= 0.0f;
 	
 	private const string m_ksInAnim					= "GUI_AD_PopUp_In";
