@@ -3,7 +3,6 @@
 // systems run on the frame loop's clock. Not Unity's code.
 using System.Collections.Generic;
 using System.Linq;
-using System.Text;
 
 namespace UnityEngine
 {
@@ -21,7 +20,6 @@ namespace UnityEngine
 	{
 		public TextAsset(byte[] bytes) { this.bytes = bytes; }
 		public byte[] bytes { get; private set; }
-		public string text { get { return Encoding.UTF8.GetString(bytes); } }
 	}
 
 	public class AnimationClip : Object
@@ -46,7 +44,6 @@ namespace UnityEngine
 		readonly List<AnimationState> m_aoStates = new List<AnimationState>();
 
 		public AnimationState this[string name] { get { return m_aoStates.FirstOrDefault(s => s.name == name); } }
-		public bool isPlaying { get { return m_aoStates.Any(s => s.enabled); } }
 		public bool IsPlaying(string name) { AnimationState s = this[name]; return s != null && s.enabled; }
 
 		public void AddClip(AnimationClip clip, string newName)
@@ -183,7 +180,6 @@ namespace UnityEngine
 	public class AudioSource : Behaviour
 	{
 		public AudioClip clip;
-		public bool isPlaying;
 
 		/// <summary>Plays the clip from a new object at the position, removed when the clip ends.</summary>
 		public static void PlayClipAtPoint(AudioClip clip, Vector3 position)
@@ -192,7 +188,6 @@ namespace UnityEngine
 			go.transform.position = position;
 			AudioSource source = go.AddComponent<AudioSource>();
 			source.clip = clip;
-			source.isPlaying = true;
 			Destroy(go, clip.length);
 		}
 	}

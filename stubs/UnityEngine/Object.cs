@@ -235,8 +235,6 @@ namespace UnityEngine
 			}
 		}
 
-		public bool isActiveAndEnabled { get { return m_bEnabled && gameObject.activeInHierarchy; } }
-
 		internal override void CloneTo(GameObject go)
 		{
 			base.CloneTo(go);
